@@ -1,4 +1,4 @@
-// Does the engine's part for the scripts.
+// Does the engine's part.
 using UnityEngine;
 
 static class Program
@@ -8,6 +8,7 @@ static class Program
 	public static void Main ()
 	{
 		Camera.main = new GameObject ("Main Camera").AddComponent<Camera> ();
+		Camera.main.transform.position = new (0, 1, -10);
 		ball = new GameObject ("Ball") { tag = "Player" };
 		ball.AddComponent<Rigidbody> ();
 		ball.AddComponent<PlayerDemo> ();
@@ -19,7 +20,7 @@ static class Program
 		new GameObject ("stum_stum");
 
 		ball.SendMessage ("OnMouseDown");
-		Input.mousePosition = new Vector3 (3, 4, 0);
+		Input.mousePosition = new (3, 4, 0);
 		ball.SendMessage ("OnMouseUp");
 		net.SendMessage ("OnTriggerEnter", ball.AddComponent<Collider> ());
 		while (!Application.quit)

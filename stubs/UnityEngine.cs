@@ -57,7 +57,7 @@ public class Transform { public Vector3 position; }
 public class Collider : Component { }
 public class Rigidbody : Component { public Vector3 velocity, force; public void AddForce (Vector3 force) => this.force = force; }
 public class AudioSource : Component { public void Play () { } }
-public class Camera : Component { public static Camera main; public Vector3 ScreenToWorldPoint (Vector3 p) => p; }
+public class Camera : Component { public static Camera main; public Vector3 ScreenToWorldPoint (Vector3 p) => new (p.x * p.z, p.y * p.z, p.z); }
 public static class Input { public static Vector3 mousePosition; }
 public static class Time { public static float time; }
 public static class Application { public static bool quit; public static void Quit () => quit = true; }
